@@ -4,7 +4,6 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using Telemaco_City_Online___Game;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
