@@ -25,9 +25,9 @@ def primeira_linha(arquivo):
         linhas.append(linha.decode("latin-1"))
 
 
-def resposta(estado, corpo=b"", tipo=b"image/png"):
-    return b"HTTP/1.1 %s\r\nContent-Type: %s\r\nContent-Length: %d\r\nConnection: close\r\n\r\n%s" % (
-        estado, tipo, len(corpo), corpo)
+def resposta(estado, corpo=b""):
+    return b"HTTP/1.1 %s\r\nContent-Type: image/png\r\nContent-Length: %d\r\nConnection: close\r\n\r\n%s" % (
+        estado, len(corpo), corpo)
 
 
 class Proxy(socketserver.StreamRequestHandler):
