@@ -125,6 +125,7 @@ namespace Telemaco_City_Online___Game
             DadosGlobais.ip_Host = tb_EndConexao.Text;
             DadosGlobais.porta_Host = Int32.Parse(tb_PortaConexao.Text);
             DadosGlobais.udpClient = new UdpClient();
+            DadosGlobais.udpClient.Client.ReceiveTimeout = 5000;
             DadosGlobais.endPoint = new IPEndPoint(IPAddress.Any, 0);
         }
 
@@ -189,7 +190,9 @@ namespace Telemaco_City_Online___Game
                 Boolean cond = false;
                 while (DadosGlobais.udpClient.Available > 0 || cond != true)
                 {
-                    byte[] receiveBytes = DadosGlobais.udpClient.Receive(ref DadosGlobais.endPoint);
+                    byte[] receiveBytes;
+                    try { receiveBytes = DadosGlobais.udpClient.Receive(ref DadosGlobais.endPoint); }
+                    catch (SocketException) { MessageBox.Show("O servidor não respondeu, tente novamente"); break; }
                     msgrecv = Encoding.ASCII.GetString(receiveBytes);
 
                     UDPStreamHeader(msgrecv);
@@ -338,7 +341,9 @@ namespace Telemaco_City_Online___Game
             Boolean cond = false;
             while (DadosGlobais.udpClient.Available > 0 || cond != true)
             {
-                byte[] receiveBytes = DadosGlobais.udpClient.Receive(ref DadosGlobais.endPoint);
+                byte[] receiveBytes;
+                try { receiveBytes = DadosGlobais.udpClient.Receive(ref DadosGlobais.endPoint); }
+                catch (SocketException) { MessageBox.Show("O servidor não respondeu, tente novamente"); break; }
                 msgrecv = Encoding.ASCII.GetString(receiveBytes);
 
                 UDPStreamHeader(msgrecv);

@@ -1,8 +1,12 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Xunit;
 
@@ -51,18 +55,39 @@ namespace Telemaco_City_Online___Game.Testes
         protected string Clicar(string botao)
         {
             string texto = null;
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            timer.Tick += delegate
+            using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
-                Form caixa = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
-                if (caixa == null) return;
-                texto = (string)caixa.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(caixa);
-                caixa.Close();
-            };
-            timer.Start();
-            Mostrar(Controle<Button>(botao)).PerformClick();
-            timer.Dispose();
+                timer.Tick += delegate
+                {
+                    Form caixa = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    if (caixa == null) return;
+                    texto = (string)caixa.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(caixa);
+                    caixa.Close();
+                };
+                timer.Start();
+                Mostrar(Controle<Button>(botao)).PerformClick();
+            }
             return texto;
+        }
+
+        // Clicks the button with the form pointed at a server that answers the first request with the
+        // instruction, or never; closes the form's socket after 15 seconds, should the click still wait.
+        protected string ClicarComServidorMudo(string botao, string instrucao = null)
+        {
+            using (var servidor = new UdpClient(new IPEndPoint(IPAddress.Loopback, 0)))
+            using (new System.Threading.Timer(delegate { DadosGlobais.udpClient.Close(); }, null, 15000, Timeout.Infinite))
+            {
+                DadosGlobais.porta_Host = ((IPEndPoint)servidor.Client.LocalEndPoint).Port;
+                if (instrucao != null)
+                    Task.Run(() =>
+                    {
+                        IPEndPoint remetente = null;
+                        servidor.Receive(ref remetente);
+                        byte[] resposta = Encoding.ASCII.GetBytes(instrucao.PadRight(100));
+                        servidor.Send(resposta, resposta.Length, remetente);
+                    });
+                return Clicar(botao);
+            }
         }
 
         // Runs the form's timers until the condition holds, for 20 seconds at most.

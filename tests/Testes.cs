@@ -76,6 +76,13 @@ namespace Telemaco_City_Online___Game.Testes
             Preencher("outro" + usuario, "senha123", usuario + "@hot.com");
             Assert.Equal("Esse email já está sendo usado", Clicar("button3"));
         }
+
+        [Fact]
+        public void UmCadastroSemRespostaNaoTravaAJanela()
+        {
+            Preencher("maria", "senha123", "maria@hot.com");
+            Assert.Equal("O servidor não respondeu, tente novamente", ClicarComServidorMudo("button3"));
+        }
     }
 
     public class Login : TesteDoFormulario
@@ -118,6 +125,14 @@ namespace Telemaco_City_Online___Game.Testes
             Controle<TextBox>("tb_PassEntrada").Text = "senha123";
             Assert.Equal("Usuário não encontrado!", Clicar("btn_Login"));
             Assert.Equal("", Registro);
+        }
+
+        [Fact]
+        public void UmaInstrucaoDesconhecidaSemOutraRespostaNaoTravaOLogin()
+        {
+            Controle<TextBox>("tb_UserEntrada").Text = "maria";
+            Controle<TextBox>("tb_PassEntrada").Text = "senha123";
+            Assert.Equal("O servidor não respondeu, tente novamente", ClicarComServidorMudo("btn_Login", "Desconhecido_t4k"));
         }
     }
 
