@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Net;
 using System.Net.Sockets;
 using System.Diagnostics;
+using System.Security.Cryptography;
 
 namespace Telemaco_City_Online___Game
 {
@@ -102,7 +103,7 @@ namespace Telemaco_City_Online___Game
             {
                 file_R = new StreamReader("C:/Users/" + Environment.UserName + "/GamerT4K/Login.t4k");
                 tb_UserEntrada.Text = file_R.ReadLine();
-                tb_PassEntrada.Text = file_R.ReadLine();
+                tb_PassEntrada.Text = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(file_R.ReadLine()), null, DataProtectionScope.CurrentUser));
                 file_R.Close();
             }
             catch { }
@@ -215,7 +216,7 @@ namespace Telemaco_City_Online___Game
 
                             file_W = new StreamWriter(path + "Login.t4k");
                             file_W.WriteLine(tb_UserEntrada.Text);
-                            file_W.WriteLine(tb_PassEntrada.Text);
+                            file_W.WriteLine(Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(tb_PassEntrada.Text), null, DataProtectionScope.CurrentUser)));
                             file_W.Close();
 
                             /*Abrir o Jogo*/

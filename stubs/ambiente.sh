@@ -4,7 +4,8 @@
 #   PhysX(driver).exe (the game and the driver installer);
 # - servidor.py, the game server, on the port of $1/dados/config/connect.set;
 # - imagens.py, the image host, through http_proxy, with a certificate for imagens.example from a CA
-#   that Mono trusts only inside this run's XDG_CONFIG_HOME;
+#   that Mono trusts only inside XDG_CONFIG_HOME, $1/config, which also keeps the key that protects
+#   the saved password in Login.t4k from one start to the next;
 # - navegador/, put first on PATH: the browser that the site link opens.
 pasta_exe=$(cd "$1" && pwd)
 stubs=$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)
@@ -27,7 +28,8 @@ openssl req -newkey rsa:2048 -nodes -subj "/CN=imagens.example" \
 printf 'subjectAltName=DNS:imagens.example\n' > "$execucao/san.ext"
 openssl x509 -req -days 2 -in "$execucao/imagens.csr" -CA "$execucao/ca.crt" -CAkey "$execucao/ca.key" \
   -CAcreateserial -extfile "$execucao/san.ext" -out "$execucao/imagens.crt" 2>/dev/null
-export XDG_CONFIG_HOME="$execucao/config"
+export XDG_CONFIG_HOME="$pasta_exe/config"
+rm -rf "$XDG_CONFIG_HOME/.mono/certs" "$XDG_CONFIG_HOME/.mono/new-certs"
 cert-sync --quiet --user "$execucao/ca.crt"
 porta_imagens=23980
 python3 "$stubs/imagens.py" $porta_imagens "$execucao/imagens.crt" "$execucao/imagens.key" &

@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Security.Cryptography;
 using System.Text;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -18,7 +19,8 @@ namespace Telemaco_City_Online___Game.Testes
         {
             File.WriteAllLines("dados/config/Conexão.set", new[] { "localhost", "23000", "100" });
             Directory.CreateDirectory("C:/Users/" + Environment.UserName + "/GamerT4K");
-            File.WriteAllLines("C:/Users/" + Environment.UserName + "/GamerT4K/Login.t4k", new[] { "maria", "senha123" });
+            File.WriteAllLines("C:/Users/" + Environment.UserName + "/GamerT4K/Login.t4k", new[] { "maria",
+                Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes("senha123"), null, DataProtectionScope.CurrentUser)) });
             File.WriteAllText("dados/DefLinguagem.lang", "2");
 
             Abrir();
@@ -108,7 +110,10 @@ namespace Telemaco_City_Online___Game.Testes
             Assert.Null(Clicar("btn_Login"));
 
             Assert.Equal("Iniciando o jogo...", Status);
-            Assert.Equal(new[] { usuario, "senha123" }, File.ReadAllLines("C:/Users/" + Environment.UserName + "/GamerT4K/Login.t4k"));
+            string[] login = File.ReadAllLines("C:/Users/" + Environment.UserName + "/GamerT4K/Login.t4k");
+            Assert.Equal(usuario, login[0]);
+            Assert.NotEqual("senha123", login[1]);
+            Assert.Equal("senha123", Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(login[1]), null, DataProtectionScope.CurrentUser)));
             Assert.Equal("", Controle<TextBox>("tb_UserEntrada").Text + Controle<TextBox>("tb_PassEntrada").Text);
             Assert.True(Esperar(() => Status == ""), "o status só se limpa quando o jogo escreve iniciado");
             Assert.Equal("MainEnglish.exe iniciado", Registro.Trim());
