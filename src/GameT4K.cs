@@ -124,7 +124,8 @@ namespace Telemaco_City_Online___Game
         public void NovaConexao()
         {
             DadosGlobais.ip_Host = tb_EndConexao.Text;
-            DadosGlobais.porta_Host = Int32.Parse(tb_PortaConexao.Text);
+            try { DadosGlobais.porta_Host = Int32.Parse(tb_PortaConexao.Text); }
+            catch { MessageBox.Show("Porta de conexão inválida"); }
             DadosGlobais.udpClient = new UdpClient();
             DadosGlobais.udpClient.Client.ReceiveTimeout = 5000;
             DadosGlobais.endPoint = new IPEndPoint(IPAddress.Any, 0);
