@@ -50,7 +50,7 @@ namespace Telemaco_City_Online___Game
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.TextBox tb_Senha_Cad;
         private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Button button3;
+        private System.Windows.Forms.Button btn_Cadastrar_Cad;
         private System.Windows.Forms.TabPage tab_Login;
         private System.Windows.Forms.ComboBox cb_SelecionaIdioma;
         private System.Windows.Forms.Label lb_site;
@@ -273,7 +273,7 @@ namespace Telemaco_City_Online___Game
             tab_Principal.SelectTab(tab_Cadastro);
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void btn_Cadastrar_Cad_Click(object sender, EventArgs e)
         {
             String str_email = "abc@hot.com";
             int len_email = str_email.Length;
@@ -599,7 +599,7 @@ namespace Telemaco_City_Online___Game
             this.label5 = new System.Windows.Forms.Label();
             this.tb_Senha_Cad = new System.Windows.Forms.TextBox();
             this.label6 = new System.Windows.Forms.Label();
-            this.button3 = new System.Windows.Forms.Button();
+            this.btn_Cadastrar_Cad = new System.Windows.Forms.Button();
             this.tab_Login = new System.Windows.Forms.TabPage();
             this.cb_SelecionaIdioma = new System.Windows.Forms.ComboBox();
             this.lb_site = new System.Windows.Forms.Label();
@@ -874,7 +874,7 @@ namespace Telemaco_City_Online___Game
             this.tab_Cadastro.Controls.Add(this.label5);
             this.tab_Cadastro.Controls.Add(this.tb_Senha_Cad);
             this.tab_Cadastro.Controls.Add(this.label6);
-            this.tab_Cadastro.Controls.Add(this.button3);
+            this.tab_Cadastro.Controls.Add(this.btn_Cadastrar_Cad);
             this.tab_Cadastro.Location = new System.Drawing.Point(4, 22);
             this.tab_Cadastro.Name = "tab_Cadastro";
             this.tab_Cadastro.Padding = new System.Windows.Forms.Padding(3);
@@ -996,16 +996,16 @@ namespace Telemaco_City_Online___Game
             this.label6.TabIndex = 23;
             this.label6.Text = "USUÁRIO";
             // 
-            // button3
+            // btn_Cadastrar_Cad
             // 
-            this.button3.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.button3.Location = new System.Drawing.Point(336, 231);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(75, 23);
-            this.button3.TabIndex = 21;
-            this.button3.Text = "Cadastrar-se";
-            this.button3.UseVisualStyleBackColor = true;
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.btn_Cadastrar_Cad.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.btn_Cadastrar_Cad.Location = new System.Drawing.Point(336, 231);
+            this.btn_Cadastrar_Cad.Name = "btn_Cadastrar_Cad";
+            this.btn_Cadastrar_Cad.Size = new System.Drawing.Size(75, 23);
+            this.btn_Cadastrar_Cad.TabIndex = 21;
+            this.btn_Cadastrar_Cad.Text = "Cadastrar-se";
+            this.btn_Cadastrar_Cad.UseVisualStyleBackColor = true;
+            this.btn_Cadastrar_Cad.Click += new System.EventHandler(this.btn_Cadastrar_Cad_Click);
             // 
             // tab_Login
             // 

@@ -111,7 +111,7 @@ namespace Telemaco_City_Online___Game.Testes
         {
             string usuario = "u" + Guid.NewGuid().ToString("N").Substring(0, 10);
             Preencher(usuario, "senha123", usuario + "@hot.com");
-            Assert.Equal("Cadastro concluído com sucesso", Clicar("button3"));
+            Assert.Equal("Cadastro concluído com sucesso", Clicar("btn_Cadastrar_Cad"));
             return usuario;
         }
 

@@ -50,7 +50,7 @@ namespace Telemaco_City_Online___Game.Testes
         public void UmaChecagemQueFalhaMostraSuaMensagemENadaEnvia(string usuario, string senha, string email, bool genero, string mensagem)
         {
             Preencher(usuario, senha, email, genero);
-            Assert.Equal(mensagem, Clicar("button3"));
+            Assert.Equal(mensagem, Clicar("btn_Cadastrar_Cad"));
         }
 
         [Fact]
@@ -74,16 +74,16 @@ namespace Telemaco_City_Online___Game.Testes
             string usuario = Cadastrar();
 
             Preencher(usuario, "senha123", "outro" + usuario + "@hot.com");
-            Assert.Equal("O nome de usuário já está sendo usado, escolha outro", Clicar("button3"));
+            Assert.Equal("O nome de usuário já está sendo usado, escolha outro", Clicar("btn_Cadastrar_Cad"));
             Preencher("outro" + usuario, "senha123", usuario + "@hot.com");
-            Assert.Equal("Esse email já está sendo usado", Clicar("button3"));
+            Assert.Equal("Esse email já está sendo usado", Clicar("btn_Cadastrar_Cad"));
         }
 
         [Fact]
         public void UmCadastroSemRespostaNaoTravaAJanela()
         {
             Preencher("maria", "senha123", "maria@hot.com");
-            Assert.Equal("O servidor não respondeu, tente novamente", ClicarComServidorMudo("button3"));
+            Assert.Equal("O servidor não respondeu, tente novamente", ClicarComServidorMudo("btn_Cadastrar_Cad"));
         }
     }
 
