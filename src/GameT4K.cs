@@ -444,7 +444,7 @@ namespace Telemaco_City_Online___Game
             }
         }
 
-        private void label11_Click(object sender, EventArgs e)
+        private void lb_site_Click(object sender, EventArgs e)
         {
             lb_site.ForeColor = System.Drawing.Color.Blue;
             Process.Start("www.portaljogo.example");
@@ -1058,7 +1058,7 @@ namespace Telemaco_City_Online___Game
             this.lb_site.Size = new System.Drawing.Size(190, 16);
             this.lb_site.TabIndex = 7;
             this.lb_site.Text = "www.portaljogo.example";
-            this.lb_site.Click += new System.EventHandler(this.label11_Click);
+            this.lb_site.Click += new System.EventHandler(this.lb_site_Click);
             this.lb_site.MouseEnter += new System.EventHandler(this.lb_site_MouseEnter);
             this.lb_site.MouseLeave += new System.EventHandler(this.lb_site_MouseLeave);
             // 
