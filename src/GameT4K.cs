@@ -382,7 +382,7 @@ namespace Telemaco_City_Online___Game
             }
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void cb_MostrarSenha_Cad_CheckedChanged(object sender, EventArgs e)
         {
             tb_Senha_Cad.UseSystemPasswordChar = !cb_MostrarSenha_Cad.Checked;
         }
@@ -962,7 +962,7 @@ namespace Telemaco_City_Online___Game
             this.cb_MostrarSenha_Cad.TabIndex = 26;
             this.cb_MostrarSenha_Cad.Text = "Mostrar";
             this.cb_MostrarSenha_Cad.UseVisualStyleBackColor = true;
-            this.cb_MostrarSenha_Cad.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.cb_MostrarSenha_Cad.CheckedChanged += new System.EventHandler(this.cb_MostrarSenha_Cad_CheckedChanged);
             // 
             // label5
             // 
