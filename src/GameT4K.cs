@@ -29,7 +29,7 @@ namespace Telemaco_City_Online___Game
         private System.Windows.Forms.Button btn_instalarDrivers;
         private System.Windows.Forms.CheckBox cb_drivers;
         private System.Windows.Forms.CheckBox cb_directplay;
-        private System.Windows.Forms.TabPage tb_Sets;
+        private System.Windows.Forms.TabPage tab_Sets;
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.TextBox tb_PortaServer_Ant;
         private System.Windows.Forms.TextBox tb_PortaConexao;
@@ -578,7 +578,7 @@ namespace Telemaco_City_Online___Game
             this.btn_instalarDrivers = new System.Windows.Forms.Button();
             this.cb_drivers = new System.Windows.Forms.CheckBox();
             this.cb_directplay = new System.Windows.Forms.CheckBox();
-            this.tb_Sets = new System.Windows.Forms.TabPage();
+            this.tab_Sets = new System.Windows.Forms.TabPage();
             this.textBox1 = new System.Windows.Forms.TextBox();
             this.tb_PortaServer_Ant = new System.Windows.Forms.TextBox();
             this.tb_PortaConexao = new System.Windows.Forms.TextBox();
@@ -629,7 +629,7 @@ namespace Telemaco_City_Online___Game
             this.label13 = new System.Windows.Forms.Label();
             this.statusStrip1.SuspendLayout();
             this.tab_Prepare.SuspendLayout();
-            this.tb_Sets.SuspendLayout();
+            this.tab_Sets.SuspendLayout();
             this.tab_Cadastro.SuspendLayout();
             this.tab_Login.SuspendLayout();
             this.tab_Principal.SuspendLayout();
@@ -755,23 +755,23 @@ namespace Telemaco_City_Online___Game
             this.cb_directplay.Text = "O DirectPlay está ativo";
             this.cb_directplay.UseVisualStyleBackColor = true;
             // 
-            // tb_Sets
+            // tab_Sets
             // 
-            this.tb_Sets.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
-            this.tb_Sets.Controls.Add(this.textBox1);
-            this.tb_Sets.Controls.Add(this.tb_PortaServer_Ant);
-            this.tb_Sets.Controls.Add(this.tb_PortaConexao);
-            this.tb_Sets.Controls.Add(this.tb_EndConexao);
-            this.tb_Sets.Controls.Add(this.label10);
-            this.tb_Sets.Controls.Add(this.label9);
-            this.tb_Sets.Controls.Add(this.btn_salvarConexao);
-            this.tb_Sets.Controls.Add(this.label8);
-            this.tb_Sets.Controls.Add(this.label7);
-            this.tb_Sets.Location = new System.Drawing.Point(4, 22);
-            this.tb_Sets.Name = "tb_Sets";
-            this.tb_Sets.Size = new System.Drawing.Size(766, 385);
-            this.tb_Sets.TabIndex = 2;
-            this.tb_Sets.Text = "Configurações";
+            this.tab_Sets.BackColor = System.Drawing.Color.FromArgb(64, 64, 64);
+            this.tab_Sets.Controls.Add(this.textBox1);
+            this.tab_Sets.Controls.Add(this.tb_PortaServer_Ant);
+            this.tab_Sets.Controls.Add(this.tb_PortaConexao);
+            this.tab_Sets.Controls.Add(this.tb_EndConexao);
+            this.tab_Sets.Controls.Add(this.label10);
+            this.tab_Sets.Controls.Add(this.label9);
+            this.tab_Sets.Controls.Add(this.btn_salvarConexao);
+            this.tab_Sets.Controls.Add(this.label8);
+            this.tab_Sets.Controls.Add(this.label7);
+            this.tab_Sets.Location = new System.Drawing.Point(4, 22);
+            this.tab_Sets.Name = "tab_Sets";
+            this.tab_Sets.Size = new System.Drawing.Size(766, 385);
+            this.tab_Sets.TabIndex = 2;
+            this.tab_Sets.Text = "Configurações";
             // 
             // textBox1
             // 
@@ -1143,7 +1143,7 @@ namespace Telemaco_City_Online___Game
             // 
             this.tab_Principal.Controls.Add(this.tab_Login);
             this.tab_Principal.Controls.Add(this.tab_Cadastro);
-            this.tab_Principal.Controls.Add(this.tb_Sets);
+            this.tab_Principal.Controls.Add(this.tab_Sets);
             this.tab_Principal.Controls.Add(this.tab_Prepare);
             this.tab_Principal.Controls.Add(this.tab_Manager);
             this.tab_Principal.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -1354,8 +1354,8 @@ namespace Telemaco_City_Online___Game
             this.statusStrip1.PerformLayout();
             this.tab_Prepare.ResumeLayout(false);
             this.tab_Prepare.PerformLayout();
-            this.tb_Sets.ResumeLayout(false);
-            this.tb_Sets.PerformLayout();
+            this.tab_Sets.ResumeLayout(false);
+            this.tab_Sets.PerformLayout();
             this.tab_Cadastro.ResumeLayout(false);
             this.tab_Cadastro.PerformLayout();
             this.tab_Login.ResumeLayout(false);
