@@ -254,7 +254,6 @@ namespace Telemaco_City_Online___Game
         {
             String readLine = "";
 
-            readLine = "";
             for (int x = rangeFind; x < rangeFind+100; x++)
             {
                 readLine += caracteres[x];
@@ -519,7 +518,6 @@ namespace Telemaco_City_Online___Game
             DadosGlobais.udpClient.Send(buffer, buffer.Length, DadosGlobais.ip_Host, 23991);
 
             //recebe
-            Boolean cond = false;
             if (DadosGlobais.udpClient.Available > 0)
             {
                 byte[] receiveBytes = DadosGlobais.udpClient.Receive(ref DadosGlobais.endPoint);
