@@ -21,6 +21,10 @@ namespace Telemaco_City_Online___Game.Testes
         protected readonly string pasta = Path.Combine(Path.GetTempPath(), "GameT4K-" + Guid.NewGuid().ToString("N"));
         protected GameT4K form;
 
+        // Under Mono each new Control puts a WindowsFormsSynchronizationContext on its thread; xunit's own
+        // awaits after a test then wait for a message loop that no test runs, and the run hung at times.
+        static TesteDoFormulario() { WindowsFormsSynchronizationContext.AutoInstall = false; }
+
         protected TesteDoFormulario()
         {
             string origem = AppDomain.CurrentDomain.BaseDirectory;
